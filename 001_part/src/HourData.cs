@@ -49,7 +49,7 @@ public class HourData : BusinessObject
 		private const int c_Description = 0;
 	private const int m_SrvHrsText = 17;
 		/// <summary>
-		/// Slot 1 of s_typeElements, which holds SrvHrsText.
+		/// Slot 1 of s_typeElements, which holds GHText (tag "text.c").
 		/// </summary>
 		private const int c_SrvHrsText = 1;
 	/// <summary>
@@ -346,11 +346,11 @@ public class HourData : BusinessObject
 	}
 	
 		//SrvHrsText methods
-	public SrvHrsText getSrvHrsText()
+	public GHText getSrvHrsText()
 	{
 		BusinessObject bo = getMemberElement( m_SrvHrsText );
 		if( bo != null )
-			return new SrvHrsText( bo );
+			return new GHText( bo );
 		else
 			return null;
 	}
@@ -358,7 +358,7 @@ public class HourData : BusinessObject
 	{
 		return ( hasMember( m_SrvHrsText ) );
 	}
-	public void setSrvHrsText( SrvHrsText p_SrvHrsText)
+	public void setSrvHrsText( GHText p_SrvHrsText)
 	{
 		setMemberBusinessElement( m_SrvHrsText, p_SrvHrsText);
 	}
@@ -473,7 +473,7 @@ public class HourData : BusinessObject
 		// Calling initializeClass runs the nested class's static constructor, so it is registered
 		// before this type depends on it.
 		s_typeElements[0] = Description.initializeClass();
-		s_typeElements[1] = SrvHrsText.initializeClass();
+		s_typeElements[1] = GHText.initializeClass();
 
 		setNames(Type.GetType(_TYPE_NAME), new string[] { _TAG_NAME, "HourData" });
 		setDependencies(Type.GetType(_TYPE_NAME), s_typeElements);
