@@ -149,7 +149,7 @@ public class GetCancelledJobSheetsReturn : BusinessObject
 	
 	static GetCancelledJobSheetsReturn()
 	{
-		_TAG_NAME = "tsboidll350001.getcancelledjobsheets";
+		_TAG_NAME = "tsboidll350003.getcancelledjobsheets";
 		// Type.GetType with a bare name only resolves when the class lives in the calling assembly
 		// with no namespace; if it is moved into a namespace this call returns null and the class
 		// fails to initialise.
@@ -157,7 +157,7 @@ public class GetCancelledJobSheetsReturn : BusinessObject
 			
 		// This tag equals _TAG_NAME, so the return value is read from the element that is named
 		// after the call itself.
-		TAG_ReturnValueOfGetCancelledJobSheets = "tsboidll350001.getcancelledjobsheets";
+		TAG_ReturnValueOfGetCancelledJobSheets = "tsboidll350003.getcancelledjobsheets";
 		TAG_oCancelledJobSheets = "cancellations";
 		TAG_ioState = "state";
 		TAG_oErrorStruct = "errors";

@@ -140,13 +140,13 @@ public class GetJobSheetsReturn : BusinessObject
 	
 	static GetJobSheetsReturn()
 	{
-		_TAG_NAME = "tsboidll350001.getjobsheets";
+		_TAG_NAME = "tsboidll350003.getjobsheets";
 		// The bare type name only resolves while the class stays outside any namespace in this
 		// assembly; otherwise this throws a NullReferenceException during type initialisation.
 		_TYPE_NAME = Type.GetType("GetJobSheetsReturn").AssemblyQualifiedName;
 			
 		// Same tag as _TAG_NAME, so the return value comes from the element named after the call.
-		TAG_ReturnValueOfGetJobSheets = "tsboidll350001.getjobsheets";
+		TAG_ReturnValueOfGetJobSheets = "tsboidll350003.getjobsheets";
 		TAG_oJobSheets = "jobsheets";
 		TAG_ioState = "state";
 		TAG_oErrorStruct = "errors";

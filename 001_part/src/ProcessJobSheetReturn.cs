@@ -106,9 +106,9 @@ public class ProcessJobSheetReturn : OpenWorld.Adapter.Boi.BusinessObject
 	{
 		// The root tag and the return-value member tag are the same string, so the value is
 		// registered as a member named like its parent.
-		_TAG_NAME = "tsboidll350001.processjobsheet";
+		_TAG_NAME = "tsboidll350003.processjobsheet";
 		_TYPE_NAME = System.Type.GetType("ProcessJobSheetReturn").AssemblyQualifiedName;
-		TAG_ReturnValueOfProcessJobSheet = "tsboidll350001.processjobsheet";
+		TAG_ReturnValueOfProcessJobSheet = "tsboidll350003.processjobsheet";
 		TAG_ioState = "state";
 		TAG_oErrorProcessStructForProcessJobSheet = "jobsheetresult";
 		TAG_oReturnValue = "oreturnvalue";

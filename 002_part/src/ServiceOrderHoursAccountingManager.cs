@@ -4,7 +4,7 @@ using System.Runtime.InteropServices;
 using OpenWorld.Adapter.Boi;
 
 /// <summary>
-/// Sends record sets to the back-office call "tsboidll0034.Create" and wraps whatever comes back.
+/// Sends record sets to the back-office call "tsboidll0034.create" and wraps whatever comes back.
 /// </summary>
 [ClassInterface(ClassInterfaceType.AutoDual)]
 public class ServiceOrderHoursAccountingManager : BusinessObjectManager {
@@ -22,7 +22,7 @@ public class ServiceOrderHoursAccountingManager : BusinessObjectManager {
     public CreateResult Create( RecordSet p_RecordSet ) {
         // Create takes no key values. The whole batch travels in the record set.
         string[] keys = { };
-        OpenWorld.Adapter.Boi.BusinessObject[] businessElementParameters = { p_RecordSet };
+        OpenWorld.Adapter.Boi.BusinessObject[] businessElementParameters = { p_RecordSet, new BaanErrorDoc() };
         // A null return from the call is passed on to the caller as null, not wrapped.
         OpenWorld.Adapter.Boi.BusinessObject boReturn = baanDllCallBusinessObject(s_bdc_Create, keys, businessElementParameters);
         return (boReturn == null) ? null : new CreateResult(boReturn);
@@ -33,7 +33,7 @@ public class ServiceOrderHoursAccountingManager : BusinessObjectManager {
     static ServiceOrderHoursAccountingManager() {
         // Declares the target function and the result type. The parameters are attached separately
         // below.
-        s_bdc_Create = new BaanDllCallSpec("otsboidll0034", "tsboidll0034.Create", null, "elements", typeof(CreateResult) );
+        s_bdc_Create = new BaanDllCallSpec("otsboidll0034", "tsboidll0034.create", null, "elements", typeof(CreateResult) );
         // The order must match the back-office signature: the record set goes in, and an error
         // document travels in and out.
         BaanDllCallParameterSpec[] parameterSpecCreate = 
