@@ -65,5 +65,14 @@ public class ManagerTests
         Assert.Equal(0, r.getCreateRetval());
         TreeHelper.AssertHolds(recordsTree, r.getRecordSet(), "RecordSet");
         Assert.Equal(0, r.getBaanErrorDoc().sizeBaanErrorStructure());
+
+        ServiceOrderHoursAccounting line = new ServiceOrderHoursAccounting();
+        line.setSoldto("   ");
+        line.setActivityDescription("Checked the pump.\r\nReplaced the filter.");
+        RecordSet padded = new RecordSet();
+        padded.addServiceOrderHoursAccounting(line);
+        ServiceOrderHoursAccounting booked = new ServiceOrderHoursAccountingManager().Create(padded).getRecordSet().getServiceOrderHoursAccountingAt(0);
+        Assert.Equal("   ", booked.getSoldto());
+        Assert.Equal("Checked the pump.\r\nReplaced the filter.", booked.getActivityDescription());
     }
 }

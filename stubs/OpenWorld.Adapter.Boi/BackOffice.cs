@@ -9,10 +9,10 @@ namespace OpenWorld.Adapter.Boi
     {
         internal static string call(string objectName, string request)
         {
-            XElement sent = XElement.Parse(request);
+            XElement sent = XElement.Parse(request, LoadOptions.PreserveWhitespace);
             XElement reply = new XElement(sent.Name, new XElement(sent.Name, 0));
             reply.Add(sent.Elements());
-            return reply.ToString();
+            return BusinessObject.toText(reply);
         }
     }
 }

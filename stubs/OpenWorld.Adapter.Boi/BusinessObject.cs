@@ -4,6 +4,8 @@
 using System;
 using System.Collections.Generic;
 using System.Globalization;
+using System.Text;
+using System.Xml;
 using System.Xml.Linq;
 
 namespace OpenWorld.Adapter.Boi
@@ -274,6 +276,16 @@ namespace OpenWorld.Adapter.Boi
         private static string text(object value)
         {
             return Convert.ToString(value, CultureInfo.InvariantCulture);
+        }
+
+        // The text of a document as it travels: unindented, with carriage returns kept as character
+        // references, so that a reader gives back every value unchanged.
+        internal static string toText(XElement element)
+        {
+            StringBuilder text = new StringBuilder();
+            using (XmlWriter writer = XmlWriter.Create(text, new XmlWriterSettings { OmitXmlDeclaration = true, NewLineHandling = NewLineHandling.Entitize }))
+                element.WriteTo(writer);
+            return text.ToString();
         }
 
         internal XElement toXml(string tagName)

@@ -62,8 +62,8 @@ namespace OpenWorld.Adapter.Boi
                 else if (objects[obj++] is BusinessObject bo)
                     request.Add(bo.toXml(parameter.TagName));
             }
-            string reply = BackOffice.call(spec.ObjectName, request.ToString());
-            return BusinessObject.fromXml(XElement.Parse(reply), spec.ReturnType);
+            string reply = BackOffice.call(spec.ObjectName, BusinessObject.toText(request));
+            return BusinessObject.fromXml(XElement.Parse(reply, LoadOptions.PreserveWhitespace), spec.ReturnType);
         }
     }
 }
