@@ -1,7 +1,20 @@
+using System;
+using System.Globalization;
 using Xunit;
 
 public class ManagerTests
 {
+    /// <summary>
+    /// Runs a call under a culture that writes a negative number with the sign U+2212.
+    /// </summary>
+    private static T InSwedish<T>(Func<T> call)
+    {
+        CultureInfo culture = CultureInfo.CurrentCulture;
+        CultureInfo.CurrentCulture = new CultureInfo("sv-SE");
+        try { return call(); }
+        finally { CultureInfo.CurrentCulture = culture; }
+    }
+
     [Fact]
     public void ProcessJobSheetReturnsWhatWasSent()
     {
@@ -16,6 +29,7 @@ public class ManagerTests
         TreeHelper.AssertHolds(stateTree, r.getIoState(), "state");
         TreeHelper.AssertHolds(resultTree, r.getOErrorProcessStructForProcessJobSheet(), "jobsheetresult");
         Assert.Equal(7, r.getOReturnValue());
+        Assert.Equal(-1, InSwedish(() => new JobSheetsManager().ProcessJobSheet("E1", sheet, -1, state, result, -1)).getOReturnValue());
     }
 
     [Fact]
@@ -35,6 +49,7 @@ public class ManagerTests
         TreeHelper.AssertHolds(stateTree, r.getIoState(), "state");
         TreeHelper.AssertHolds(errorsTree, r.getOErrorStruct(), "errors");
         Assert.Equal(7, r.getOReturnValue());
+        Assert.Equal(-1, InSwedish(() => new JobSheetsManager().GetJobSheets("E1", query, sheets, -1, state, errors, -1)).getOReturnValue());
     }
 
     [Fact]
@@ -54,6 +69,7 @@ public class ManagerTests
         TreeHelper.AssertHolds(stateTree, r.getIoState(), "state");
         TreeHelper.AssertHolds(errorsTree, r.getOErrorStruct(), "errors");
         Assert.Equal(7, r.getOReturnValue());
+        Assert.Equal(-1, InSwedish(() => new JobSheetsManager().GetCancelledJobSheets("E1", query, cancelled, -1, state, errors, -1)).getOReturnValue());
     }
 
     [Fact]

@@ -15,7 +15,7 @@ public class JobSheetsManager : OW.BusinessObjectManager
     
     public ProcessJobSheetReturn ProcessJobSheet(string p_iEmployee,iJobSheetForProcess p_iJobSheetForProcess,int p_iIteratorSize,ioState p_ioState,oErrorProcessStructForProcessJobSheet p_oErrorProcessStructForProcessJobSheet,int p_oReturnValue) 
     {
-        string[] stringParameters = new string[] {p_iEmployee,p_iIteratorSize.ToString(),p_oReturnValue.ToString()};
+        string[] stringParameters = new string[] {p_iEmployee,p_iIteratorSize.ToString(System.Globalization.CultureInfo.InvariantCulture),p_oReturnValue.ToString(System.Globalization.CultureInfo.InvariantCulture)};
         OW.BusinessObject[] businessObjectParameters = new OW.BusinessObject[] {p_iJobSheetForProcess,p_ioState,p_oErrorProcessStructForProcessJobSheet};
         OW.BusinessObject returnObject = baanDllCallBusinessObject(s_bdc_ProcessJobSheet,stringParameters, businessObjectParameters);
         return returnObject != null ? new ProcessJobSheetReturn(returnObject) : null;
@@ -23,7 +23,7 @@ public class JobSheetsManager : OW.BusinessObjectManager
     
     public GetCancelledJobSheetsReturn GetCancelledJobSheets(string p_iEmployee,iJobSheets p_iJobSheets,oCancelledJobSheets p_oCancelledJobSheets,int p_iIteratorSize,ioState p_ioState,oErrorStruct p_oErrorStruct,int p_oReturnValue) 
     {
-        string[] stringParameters = new string[] {p_iEmployee,p_iIteratorSize.ToString(),p_oReturnValue.ToString()};
+        string[] stringParameters = new string[] {p_iEmployee,p_iIteratorSize.ToString(System.Globalization.CultureInfo.InvariantCulture),p_oReturnValue.ToString(System.Globalization.CultureInfo.InvariantCulture)};
         OW.BusinessObject[] businessObjectParameters = new OW.BusinessObject[] {p_iJobSheets,p_oCancelledJobSheets,p_ioState,p_oErrorStruct};
         OW.BusinessObject returnObject = baanDllCallBusinessObject(s_bdc_GetCancelledJobSheets,stringParameters, businessObjectParameters);
         return returnObject != null ? new GetCancelledJobSheetsReturn(returnObject) : null;
@@ -31,7 +31,7 @@ public class JobSheetsManager : OW.BusinessObjectManager
     
     public GetJobSheetsReturn GetJobSheets(string p_iEmployee,iJobSheets p_iJobSheets,oJobSheets p_oJobSheets,int p_iIteratorSize,ioState p_ioState,oErrorStruct p_oErrorStruct,int p_oReturnValue) 
     {
-        string[] stringParameters = new string[] {p_iEmployee,p_iIteratorSize.ToString(),p_oReturnValue.ToString()};
+        string[] stringParameters = new string[] {p_iEmployee,p_iIteratorSize.ToString(System.Globalization.CultureInfo.InvariantCulture),p_oReturnValue.ToString(System.Globalization.CultureInfo.InvariantCulture)};
         OW.BusinessObject[] businessObjectParameters = new OW.BusinessObject[] {p_iJobSheets,p_oJobSheets,p_ioState,p_oErrorStruct};
         OW.BusinessObject returnObject = baanDllCallBusinessObject(s_bdc_GetJobSheets,stringParameters, businessObjectParameters);
         return returnObject != null ? new GetJobSheetsReturn(returnObject) : null;
