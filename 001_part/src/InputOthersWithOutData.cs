@@ -56,7 +56,7 @@ public class InputOthersWithOutData : BusinessObject
     {
         addMemberBusinessElement(
                 m_InputOtherWithOutData,
-                (BusinessObject) p_InputOtherWithOutData,
+                p_InputOtherWithOutData,
                 v_InputOtherWithOutData);
     }
 
@@ -64,7 +64,7 @@ public class InputOthersWithOutData : BusinessObject
     {
         setMemberBusinessElementAt(
                     m_InputOtherWithOutData,
-				    (BusinessObject) p_InputOtherWithOutData,
+				    p_InputOtherWithOutData,
 				    v_InputOtherWithOutData,
 				    index);
     }
@@ -73,7 +73,7 @@ public class InputOthersWithOutData : BusinessObject
     {
         insertMemberBusinessElementAt(
                     m_InputOtherWithOutData,
-				    (BusinessObject) p_InputOtherWithOutData,
+				    p_InputOtherWithOutData,
 				    v_InputOtherWithOutData,
 				    index);
     }
@@ -100,7 +100,7 @@ public class InputOthersWithOutData : BusinessObject
     {
         return removeMemberBusinessElement(
                     m_InputOtherWithOutData,
-				    (BusinessObject) p_InputOtherWithOutData,
+				    p_InputOtherWithOutData,
 				    v_InputOtherWithOutData,
 				    "v_InputOtherWithOutData");
     }

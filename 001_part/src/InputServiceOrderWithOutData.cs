@@ -56,7 +56,7 @@ public class InputServiceOrderWithOutData : BusinessObject
     {
         addMemberBusinessElement(
                 m_InputActivitiesWithOutData,
-                (BusinessObject) p_InputActivitiesWithOutData,
+                p_InputActivitiesWithOutData,
                 v_InputActivitiesWithOutData);
     }
 
@@ -64,7 +64,7 @@ public class InputServiceOrderWithOutData : BusinessObject
     {
         setMemberBusinessElementAt(
                     m_InputActivitiesWithOutData,
-				    (BusinessObject) p_InputActivitiesWithOutData,
+				    p_InputActivitiesWithOutData,
 				    v_InputActivitiesWithOutData,
 				    index);
     }
@@ -73,7 +73,7 @@ public class InputServiceOrderWithOutData : BusinessObject
     {
         insertMemberBusinessElementAt(
                     m_InputActivitiesWithOutData,
-				    (BusinessObject) p_InputActivitiesWithOutData,
+				    p_InputActivitiesWithOutData,
 				    v_InputActivitiesWithOutData,
 				    index);
     }
@@ -100,7 +100,7 @@ public class InputServiceOrderWithOutData : BusinessObject
     {
         return removeMemberBusinessElement(
                     m_InputActivitiesWithOutData,
-				    (BusinessObject) p_InputActivitiesWithOutData,
+				    p_InputActivitiesWithOutData,
 				    v_InputActivitiesWithOutData,
 				    "v_InputActivitiesWithOutData");
     }

@@ -52,7 +52,7 @@ public class InspectionsError : BusinessObject
     {
         addMemberBusinessElement(
                 m_InspectionError,
-                (BusinessObject) p_InspectionError,
+                p_InspectionError,
                 v_InspectionError);
     }
 
@@ -60,7 +60,7 @@ public class InspectionsError : BusinessObject
     {
         setMemberBusinessElementAt(
                     m_InspectionError,
-				    (BusinessObject) p_InspectionError,
+				    p_InspectionError,
 				    v_InspectionError,
 				    index);
     }
@@ -69,7 +69,7 @@ public class InspectionsError : BusinessObject
     {
         insertMemberBusinessElementAt(
                     m_InspectionError,
-				    (BusinessObject) p_InspectionError,
+				    p_InspectionError,
 				    v_InspectionError,
 				    index);
     }
@@ -98,7 +98,7 @@ public class InspectionsError : BusinessObject
         // list.
         return removeMemberBusinessElement(
                     m_InspectionError,
-				    (BusinessObject) p_InspectionError,
+				    p_InspectionError,
 				    v_InspectionError,
 				    "v_InspectionError");
     }

@@ -197,7 +197,7 @@ public class MaterialData : OpenWorld.Adapter.Boi.BusinessObject {
     /// </summary>
     public void setItem(string p_Item)
     {
-        setPrimalMember(TypeCode.String, m_Item, (object)p_Item, TAG_Item);
+        setPrimalMember(TypeCode.String, m_Item, p_Item, TAG_Item);
     }
     
     /// <summary>
@@ -215,7 +215,7 @@ public class MaterialData : OpenWorld.Adapter.Boi.BusinessObject {
     
     public void setDeliveryType(byte p_DeliveryType)
     {
-        setPrimalMember(TypeCode.Byte, m_DeliveryType, (object)p_DeliveryType, TAG_DeliveryType);
+        setPrimalMember(TypeCode.Byte, m_DeliveryType, p_DeliveryType, TAG_DeliveryType);
     }
     
     public string getServiceKit()
@@ -230,7 +230,7 @@ public class MaterialData : OpenWorld.Adapter.Boi.BusinessObject {
     
     public void setServiceKit(string p_ServiceKit)
     {
-        setPrimalMember(TypeCode.String, m_ServiceKit, (object)p_ServiceKit, TAG_ServiceKit);
+        setPrimalMember(TypeCode.String, m_ServiceKit, p_ServiceKit, TAG_ServiceKit);
     }
     
     public string getCostComponent()
@@ -245,7 +245,7 @@ public class MaterialData : OpenWorld.Adapter.Boi.BusinessObject {
     
     public void setCostComponent(string p_CostComponent)
     {
-        setPrimalMember(TypeCode.String, m_CostComponent, (object)p_CostComponent, TAG_CostComponent);
+        setPrimalMember(TypeCode.String, m_CostComponent, p_CostComponent, TAG_CostComponent);
     }
     
     /// <summary>
@@ -264,7 +264,7 @@ public class MaterialData : OpenWorld.Adapter.Boi.BusinessObject {
     
     public void setActualCumulativeQuantity(double p_ActualCumulativeQuantity)
     {
-        setPrimalMember(TypeCode.Double, m_ActualCumulativeQuantity, (object)p_ActualCumulativeQuantity, TAG_ActualCumulativeQuantity);
+        setPrimalMember(TypeCode.Double, m_ActualCumulativeQuantity, p_ActualCumulativeQuantity, TAG_ActualCumulativeQuantity);
     }
     
     public string getActualWarehouse()
@@ -279,7 +279,7 @@ public class MaterialData : OpenWorld.Adapter.Boi.BusinessObject {
     
     public void setActualWarehouse(string p_ActualWarehouse)
     {
-        setPrimalMember(TypeCode.String, m_ActualWarehouse, (object)p_ActualWarehouse, TAG_ActualWarehouse);
+        setPrimalMember(TypeCode.String, m_ActualWarehouse, p_ActualWarehouse, TAG_ActualWarehouse);
     }
     
     public string getSalesPriceUnit()
@@ -294,7 +294,7 @@ public class MaterialData : OpenWorld.Adapter.Boi.BusinessObject {
     
     public void setSalesPriceUnit(string p_SalesPriceUnit)
     {
-        setPrimalMember(TypeCode.String, m_SalesPriceUnit, (object)p_SalesPriceUnit, TAG_SalesPriceUnit);
+        setPrimalMember(TypeCode.String, m_SalesPriceUnit, p_SalesPriceUnit, TAG_SalesPriceUnit);
     }
     
     public string getSalesQuantityUnit()
@@ -309,7 +309,7 @@ public class MaterialData : OpenWorld.Adapter.Boi.BusinessObject {
     
     public void setSalesQuantityUnit(string p_SalesQuantityUnit)
     {
-        setPrimalMember(TypeCode.String, m_SalesQuantityUnit, (object)p_SalesQuantityUnit, TAG_SalesQuantityUnit);
+        setPrimalMember(TypeCode.String, m_SalesQuantityUnit, p_SalesQuantityUnit, TAG_SalesQuantityUnit);
     }
     
     public double getDeliveredQuantity()
@@ -324,7 +324,7 @@ public class MaterialData : OpenWorld.Adapter.Boi.BusinessObject {
     
     public void setDeliveredQuantity(double p_DeliveredQuantity)
     {
-        setPrimalMember(TypeCode.Double, m_DeliveredQuantity, (object)p_DeliveredQuantity, TAG_DeliveredQuantity);
+        setPrimalMember(TypeCode.Double, m_DeliveredQuantity, p_DeliveredQuantity, TAG_DeliveredQuantity);
     }
     
     public double getSubsequentDeliveredQuantity()
@@ -339,7 +339,7 @@ public class MaterialData : OpenWorld.Adapter.Boi.BusinessObject {
     
     public void setSubsequentDeliveredQuantity(double p_SubsequentDeliveredQuantity)
     {
-        setPrimalMember(TypeCode.Double, m_SubsequentDeliveredQuantity, (object)p_SubsequentDeliveredQuantity, TAG_SubsequentDeliveredQuantity);
+        setPrimalMember(TypeCode.Double, m_SubsequentDeliveredQuantity, p_SubsequentDeliveredQuantity, TAG_SubsequentDeliveredQuantity);
     }
     
     public string getItemRevision()
@@ -354,7 +354,7 @@ public class MaterialData : OpenWorld.Adapter.Boi.BusinessObject {
     
     public void setItemRevision(string p_ItemRevision)
     {
-        setPrimalMember(TypeCode.String, m_ItemRevision, (object)p_ItemRevision, TAG_ItemRevision);
+        setPrimalMember(TypeCode.String, m_ItemRevision, p_ItemRevision, TAG_ItemRevision);
     }
     
     public double getMaterialLength()
@@ -369,7 +369,7 @@ public class MaterialData : OpenWorld.Adapter.Boi.BusinessObject {
     
     public void setMaterialLength(double p_MaterialLength)
     {
-        setPrimalMember(TypeCode.Double, m_MaterialLength, (object)p_MaterialLength, TAG_MaterialLength);
+        setPrimalMember(TypeCode.Double, m_MaterialLength, p_MaterialLength, TAG_MaterialLength);
     }
     
     public double getWidth()
@@ -384,7 +384,7 @@ public class MaterialData : OpenWorld.Adapter.Boi.BusinessObject {
     
     public void setWidth(double p_Width)
     {
-        setPrimalMember(TypeCode.Double, m_Width, (object)p_Width, TAG_Width);
+        setPrimalMember(TypeCode.Double, m_Width, p_Width, TAG_Width);
     }
     
     public double getThickness()
@@ -399,7 +399,7 @@ public class MaterialData : OpenWorld.Adapter.Boi.BusinessObject {
     
     public void setThickness(double p_Thickness)
     {
-        setPrimalMember(TypeCode.Double, m_Thickness, (object)p_Thickness, TAG_Thickness);
+        setPrimalMember(TypeCode.Double, m_Thickness, p_Thickness, TAG_Thickness);
     }
     
     /// <summary>
@@ -417,7 +417,7 @@ public class MaterialData : OpenWorld.Adapter.Boi.BusinessObject {
     
     public void setNoOfUnits(int p_NoOfUnits)
     {
-        setPrimalMember(TypeCode.Int32, m_NoOfUnits, (object)p_NoOfUnits, TAG_NoOfUnits);
+        setPrimalMember(TypeCode.Int32, m_NoOfUnits, p_NoOfUnits, TAG_NoOfUnits);
     }
     
     public string getBuyFromBP()
@@ -432,7 +432,7 @@ public class MaterialData : OpenWorld.Adapter.Boi.BusinessObject {
     
     public void setBuyFromBP(string p_BuyFromBP)
     {
-        setPrimalMember(TypeCode.String, m_BuyFromBP, (object)p_BuyFromBP, TAG_BuyFromBP);
+        setPrimalMember(TypeCode.String, m_BuyFromBP, p_BuyFromBP, TAG_BuyFromBP);
     }
     
     public string getPlannedDeliveryTime()
@@ -447,7 +447,7 @@ public class MaterialData : OpenWorld.Adapter.Boi.BusinessObject {
     
     public void setPlannedDeliveryTime(string p_PlannedDeliveryTime)
     {
-        setPrimalMember(TypeCode.String, m_PlannedDeliveryTime, (object)p_PlannedDeliveryTime, TAG_PlannedDeliveryTime);
+        setPrimalMember(TypeCode.String, m_PlannedDeliveryTime, p_PlannedDeliveryTime, TAG_PlannedDeliveryTime);
     }
     
     public double getActualPurchaseAmount()
@@ -462,7 +462,7 @@ public class MaterialData : OpenWorld.Adapter.Boi.BusinessObject {
     
     public void setActualPurchaseAmount(double p_ActualPurchaseAmount)
     {
-        setPrimalMember(TypeCode.Double, m_ActualPurchaseAmount, (object)p_ActualPurchaseAmount, TAG_ActualPurchaseAmount);
+        setPrimalMember(TypeCode.Double, m_ActualPurchaseAmount, p_ActualPurchaseAmount, TAG_ActualPurchaseAmount);
     }
     
     public string getTransferWarehouse()
@@ -477,7 +477,7 @@ public class MaterialData : OpenWorld.Adapter.Boi.BusinessObject {
     
     public void setTransferWarehouse(string p_TransferWarehouse)
     {
-        setPrimalMember(TypeCode.String, m_TransferWarehouse, (object)p_TransferWarehouse, TAG_TransferWarehouse);
+        setPrimalMember(TypeCode.String, m_TransferWarehouse, p_TransferWarehouse, TAG_TransferWarehouse);
     }
     
     public string getReturnReason()
@@ -492,7 +492,7 @@ public class MaterialData : OpenWorld.Adapter.Boi.BusinessObject {
     
     public void setReturnReason(string p_ReturnReason)
     {
-        setPrimalMember(TypeCode.String, m_ReturnReason, (object)p_ReturnReason, TAG_ReturnReason);
+        setPrimalMember(TypeCode.String, m_ReturnReason, p_ReturnReason, TAG_ReturnReason);
     }
     
     public double getConversionFactorQuantity()
@@ -507,7 +507,7 @@ public class MaterialData : OpenWorld.Adapter.Boi.BusinessObject {
     
     public void setConversionFactorQuantity(double p_ConversionFactorQuantity)
     {
-        setPrimalMember(TypeCode.Double, m_ConversionFactorQuantity, (object)p_ConversionFactorQuantity, TAG_ConversionFactorQuantity);
+        setPrimalMember(TypeCode.Double, m_ConversionFactorQuantity, p_ConversionFactorQuantity, TAG_ConversionFactorQuantity);
     }
     
     public byte getLotSelection()
@@ -522,7 +522,7 @@ public class MaterialData : OpenWorld.Adapter.Boi.BusinessObject {
     
     public void setLotSelection(byte p_LotSelection)
     {
-        setPrimalMember(TypeCode.Byte, m_LotSelection, (object)p_LotSelection, TAG_LotSelection);
+        setPrimalMember(TypeCode.Byte, m_LotSelection, p_LotSelection, TAG_LotSelection);
     }
     
     public string getLot()
@@ -537,7 +537,7 @@ public class MaterialData : OpenWorld.Adapter.Boi.BusinessObject {
     
     public void setLot(string p_Lot)
     {
-        setPrimalMember(TypeCode.String, m_Lot, (object)p_Lot, TAG_Lot);
+        setPrimalMember(TypeCode.String, m_Lot, p_Lot, TAG_Lot);
     }
     
     public double getConversionFactorSales()
@@ -552,7 +552,7 @@ public class MaterialData : OpenWorld.Adapter.Boi.BusinessObject {
     
     public void setConversionFactorSales(double p_ConversionFactorSales)
     {
-        setPrimalMember(TypeCode.Double, m_ConversionFactorSales, (object)p_ConversionFactorSales, TAG_ConversionFactorSales);
+        setPrimalMember(TypeCode.Double, m_ConversionFactorSales, p_ConversionFactorSales, TAG_ConversionFactorSales);
     }
     
     public string getTaxCode()
@@ -567,7 +567,7 @@ public class MaterialData : OpenWorld.Adapter.Boi.BusinessObject {
     
     public void setTaxCode(string p_TaxCode)
     {
-        setPrimalMember(TypeCode.String, m_TaxCode, (object)p_TaxCode, TAG_TaxCode);
+        setPrimalMember(TypeCode.String, m_TaxCode, p_TaxCode, TAG_TaxCode);
     }
     
     public double getSalesPrice()
@@ -582,7 +582,7 @@ public class MaterialData : OpenWorld.Adapter.Boi.BusinessObject {
     
     public void setSalesPrice(double p_SalesPrice)
     {
-        setPrimalMember(TypeCode.Double, m_SalesPrice, (object)p_SalesPrice, TAG_SalesPrice);
+        setPrimalMember(TypeCode.Double, m_SalesPrice, p_SalesPrice, TAG_SalesPrice);
     }
     
     /// <summary>
@@ -600,7 +600,7 @@ public class MaterialData : OpenWorld.Adapter.Boi.BusinessObject {
     
     public void setTransactionTime(string p_TransactionTime)
     {
-        setPrimalMember(TypeCode.String, m_TransactionTime, (object)p_TransactionTime, TAG_TransactionTime);
+        setPrimalMember(TypeCode.String, m_TransactionTime, p_TransactionTime, TAG_TransactionTime);
     }
     
     public byte getCostLineStatus()
@@ -615,7 +615,7 @@ public class MaterialData : OpenWorld.Adapter.Boi.BusinessObject {
     
     public void setCostLineStatus(byte p_CostLineStatus)
     {
-        setPrimalMember(TypeCode.Byte, m_CostLineStatus, (object)p_CostLineStatus, TAG_CostLineStatus);
+        setPrimalMember(TypeCode.Byte, m_CostLineStatus, p_CostLineStatus, TAG_CostLineStatus);
     }
     
     public double getTotalSalesAmount()
@@ -630,7 +630,7 @@ public class MaterialData : OpenWorld.Adapter.Boi.BusinessObject {
     
     public void setTotalSalesAmount(double p_TotalSalesAmount)
     {
-        setPrimalMember(TypeCode.Double, m_TotalSalesAmount, (object)p_TotalSalesAmount, TAG_TotalSalesAmount);
+        setPrimalMember(TypeCode.Double, m_TotalSalesAmount, p_TotalSalesAmount, TAG_TotalSalesAmount);
     }
     
     public double getContractSales()
@@ -645,7 +645,7 @@ public class MaterialData : OpenWorld.Adapter.Boi.BusinessObject {
     
     public void setContractSales(double p_ContractSales)
     {
-        setPrimalMember(TypeCode.Double, m_ContractSales, (object)p_ContractSales, TAG_ContractSales);
+        setPrimalMember(TypeCode.Double, m_ContractSales, p_ContractSales, TAG_ContractSales);
     }
     
     public double getWarrantySales()
@@ -660,7 +660,7 @@ public class MaterialData : OpenWorld.Adapter.Boi.BusinessObject {
     
     public void setWarrantySales(double p_WarrantySales)
     {
-        setPrimalMember(TypeCode.Double, m_WarrantySales, (object)p_WarrantySales, TAG_WarrantySales);
+        setPrimalMember(TypeCode.Double, m_WarrantySales, p_WarrantySales, TAG_WarrantySales);
     }
     
     public double getQuotationSales()
@@ -675,7 +675,7 @@ public class MaterialData : OpenWorld.Adapter.Boi.BusinessObject {
     
     public void setQuotationSales(double p_QuotationSales)
     {
-        setPrimalMember(TypeCode.Double, m_QuotationSales, (object)p_QuotationSales, TAG_QuotationSales);
+        setPrimalMember(TypeCode.Double, m_QuotationSales, p_QuotationSales, TAG_QuotationSales);
     }
     
     public double getOtherSales()
@@ -690,7 +690,7 @@ public class MaterialData : OpenWorld.Adapter.Boi.BusinessObject {
     
     public void setOtherSales(double p_OtherSales)
     {
-        setPrimalMember(TypeCode.Double, m_OtherSales, (object)p_OtherSales, TAG_OtherSales);
+        setPrimalMember(TypeCode.Double, m_OtherSales, p_OtherSales, TAG_OtherSales);
     }
     
     public double getInvoicingSales()
@@ -705,7 +705,7 @@ public class MaterialData : OpenWorld.Adapter.Boi.BusinessObject {
     
     public void setInvoicingSales(double p_InvoicingSales)
     {
-        setPrimalMember(TypeCode.Double, m_InvoicingSales, (object)p_InvoicingSales, TAG_InvoicingSales);
+        setPrimalMember(TypeCode.Double, m_InvoicingSales, p_InvoicingSales, TAG_InvoicingSales);
     }
     
     public double getDiscount()
@@ -720,7 +720,7 @@ public class MaterialData : OpenWorld.Adapter.Boi.BusinessObject {
     
     public void setDiscount(double p_Discount)
     {
-        setPrimalMember(TypeCode.Double, m_Discount, (object)p_Discount, TAG_Discount);
+        setPrimalMember(TypeCode.Double, m_Discount, p_Discount, TAG_Discount);
     }
     
     public double getDiscountAmount()
@@ -735,7 +735,7 @@ public class MaterialData : OpenWorld.Adapter.Boi.BusinessObject {
     
     public void setDiscountAmount(double p_DiscountAmount)
     {
-        setPrimalMember(TypeCode.Double, m_DiscountAmount, (object)p_DiscountAmount, TAG_DiscountAmount);
+        setPrimalMember(TypeCode.Double, m_DiscountAmount, p_DiscountAmount, TAG_DiscountAmount);
     }
     
     public double getInvoicingAmount()
@@ -750,7 +750,7 @@ public class MaterialData : OpenWorld.Adapter.Boi.BusinessObject {
     
     public void setInvoicingAmount(double p_InvoicingAmount)
     {
-        setPrimalMember(TypeCode.Double, m_InvoicingAmount, (object)p_InvoicingAmount, TAG_InvoicingAmount);
+        setPrimalMember(TypeCode.Double, m_InvoicingAmount, p_InvoicingAmount, TAG_InvoicingAmount);
     }
     
     public double getTaxAmount()
@@ -765,7 +765,7 @@ public class MaterialData : OpenWorld.Adapter.Boi.BusinessObject {
     
     public void setTaxAmount(double p_TaxAmount)
     {
-        setPrimalMember(TypeCode.Double, m_TaxAmount, (object)p_TaxAmount, TAG_TaxAmount);
+        setPrimalMember(TypeCode.Double, m_TaxAmount, p_TaxAmount, TAG_TaxAmount);
     }
     
     /// <summary>
@@ -783,7 +783,7 @@ public class MaterialData : OpenWorld.Adapter.Boi.BusinessObject {
     
     public void setFinancialCompany(short p_FinancialCompany)
     {
-        setPrimalMember(TypeCode.Int16, m_FinancialCompany, (object)p_FinancialCompany, TAG_FinancialCompany);
+        setPrimalMember(TypeCode.Int16, m_FinancialCompany, p_FinancialCompany, TAG_FinancialCompany);
     }
     
     /// <summary>
@@ -801,7 +801,7 @@ public class MaterialData : OpenWorld.Adapter.Boi.BusinessObject {
     
     public void setDocumentNo(int p_DocumentNo)
     {
-        setPrimalMember(TypeCode.Int32, m_DocumentNo, (object)p_DocumentNo, TAG_DocumentNo);
+        setPrimalMember(TypeCode.Int32, m_DocumentNo, p_DocumentNo, TAG_DocumentNo);
     }
     
     public int getDocumentLineNo()
@@ -816,7 +816,7 @@ public class MaterialData : OpenWorld.Adapter.Boi.BusinessObject {
     
     public void setDocumentLineNo(int p_DocumentLineNo)
     {
-        setPrimalMember(TypeCode.Int32, m_DocumentLineNo, (object)p_DocumentLineNo, TAG_DocumentLineNo);
+        setPrimalMember(TypeCode.Int32, m_DocumentLineNo, p_DocumentLineNo, TAG_DocumentLineNo);
     }
     
     public int getInvoiceNo()
@@ -831,7 +831,7 @@ public class MaterialData : OpenWorld.Adapter.Boi.BusinessObject {
     
     public void setInvoiceNo(int p_InvoiceNo)
     {
-        setPrimalMember(TypeCode.Int32, m_InvoiceNo, (object)p_InvoiceNo, TAG_InvoiceNo);
+        setPrimalMember(TypeCode.Int32, m_InvoiceNo, p_InvoiceNo, TAG_InvoiceNo);
     }
     
     /// <summary>
@@ -849,7 +849,7 @@ public class MaterialData : OpenWorld.Adapter.Boi.BusinessObject {
     
     public void setInvoiceDate(string p_InvoiceDate)
     {
-        setPrimalMember(TypeCode.String, m_InvoiceDate, (object)p_InvoiceDate, TAG_InvoiceDate);
+        setPrimalMember(TypeCode.String, m_InvoiceDate, p_InvoiceDate, TAG_InvoiceDate);
     }
     
     public string getPostingDate()
@@ -864,7 +864,7 @@ public class MaterialData : OpenWorld.Adapter.Boi.BusinessObject {
     
     public void setPostingDate(string p_PostingDate)
     {
-        setPrimalMember(TypeCode.String, m_PostingDate, (object)p_PostingDate, TAG_PostingDate);
+        setPrimalMember(TypeCode.String, m_PostingDate, p_PostingDate, TAG_PostingDate);
     }
     
     /// <summary>
@@ -882,7 +882,7 @@ public class MaterialData : OpenWorld.Adapter.Boi.BusinessObject {
     
     public void setContractCoverage(byte p_ContractCoverage)
     {
-        setPrimalMember(TypeCode.Byte, m_ContractCoverage, (object)p_ContractCoverage, TAG_ContractCoverage);
+        setPrimalMember(TypeCode.Byte, m_ContractCoverage, p_ContractCoverage, TAG_ContractCoverage);
     }
     
     public byte getQuotationCoverage()
@@ -897,7 +897,7 @@ public class MaterialData : OpenWorld.Adapter.Boi.BusinessObject {
     
     public void setQuotationCoverage(byte p_QuotationCoverage)
     {
-        setPrimalMember(TypeCode.Byte, m_QuotationCoverage, (object)p_QuotationCoverage, TAG_QuotationCoverage);
+        setPrimalMember(TypeCode.Byte, m_QuotationCoverage, p_QuotationCoverage, TAG_QuotationCoverage);
     }
     
     public byte getWarrantyCoverage()
@@ -912,7 +912,7 @@ public class MaterialData : OpenWorld.Adapter.Boi.BusinessObject {
     
     public void setWarrantyCoverage(byte p_WarrantyCoverage)
     {
-        setPrimalMember(TypeCode.Byte, m_WarrantyCoverage, (object)p_WarrantyCoverage, TAG_WarrantyCoverage);
+        setPrimalMember(TypeCode.Byte, m_WarrantyCoverage, p_WarrantyCoverage, TAG_WarrantyCoverage);
     }
     
     /// <summary>
@@ -937,7 +937,7 @@ public class MaterialData : OpenWorld.Adapter.Boi.BusinessObject {
     public void setRequirementText(RequirementText p_RequirementText)
     {
         // The element is stored as its base BusinessObject and rewrapped by the getter.
-        setMemberBusinessElement(m_RequirementText, (BusinessObject)p_RequirementText);
+        setMemberBusinessElement(m_RequirementText, p_RequirementText);
     }
     
     public double getEstimatedQuantity()
@@ -952,7 +952,7 @@ public class MaterialData : OpenWorld.Adapter.Boi.BusinessObject {
     
     public void setEstimatedQuantity(double p_EstimatedQuantity)
     {
-        setPrimalMember(TypeCode.Double, m_EstimatedQuantity, (object)p_EstimatedQuantity, TAG_EstimatedQuantity);
+        setPrimalMember(TypeCode.Double, m_EstimatedQuantity, p_EstimatedQuantity, TAG_EstimatedQuantity);
     }
     
     public string getEstimatedQuantityUnit()
@@ -967,7 +967,7 @@ public class MaterialData : OpenWorld.Adapter.Boi.BusinessObject {
     
     public void setEstimatedQuantityUnit(string p_EstimatedQuantityUnit)
     {
-        setPrimalMember(TypeCode.String, m_EstimatedQuantityUnit, (object)p_EstimatedQuantityUnit, TAG_EstimatedQuantityUnit);
+        setPrimalMember(TypeCode.String, m_EstimatedQuantityUnit, p_EstimatedQuantityUnit, TAG_EstimatedQuantityUnit);
     }
     
     public string getCostCurrency()
@@ -982,7 +982,7 @@ public class MaterialData : OpenWorld.Adapter.Boi.BusinessObject {
     
     public void setCostCurrency(string p_CostCurrency)
     {
-        setPrimalMember(TypeCode.String, m_CostCurrency, (object)p_CostCurrency, TAG_CostCurrency);
+        setPrimalMember(TypeCode.String, m_CostCurrency, p_CostCurrency, TAG_CostCurrency);
     }
 
     /// <summary>
@@ -997,7 +997,7 @@ public class MaterialData : OpenWorld.Adapter.Boi.BusinessObject {
     
     public void setCostLineAttribute(string p_CostLineAttribute)
     {
-        setPrimalMember(TypeCode.String, m_CostLineAttribute, (object)p_CostLineAttribute, TAG_CostLineAttribute, false);
+        setPrimalMember(TypeCode.String, m_CostLineAttribute, p_CostLineAttribute, TAG_CostLineAttribute, false);
     }
     
     /// <summary>
@@ -1015,7 +1015,7 @@ public class MaterialData : OpenWorld.Adapter.Boi.BusinessObject {
     
     public void setOriginAttribute(string p_OriginAttribute)
     {
-        setPrimalMember(TypeCode.String, m_OriginAttribute, (object)p_OriginAttribute, TAG_OriginAttribute, false);
+        setPrimalMember(TypeCode.String, m_OriginAttribute, p_OriginAttribute, TAG_OriginAttribute, false);
     }
     
     public bool hasOriginAttribute()
@@ -1030,7 +1030,7 @@ public class MaterialData : OpenWorld.Adapter.Boi.BusinessObject {
     
     public void setAllowedActionsAttribute(string p_AllowedActionsAttribute)
     {
-        setPrimalMember(TypeCode.String, m_AllowedActionsAttribute, (object)p_AllowedActionsAttribute, TAG_AllowedActionsAttribute, false);
+        setPrimalMember(TypeCode.String, m_AllowedActionsAttribute, p_AllowedActionsAttribute, TAG_AllowedActionsAttribute, false);
     }
     
     public bool hasAllowedActionsAttribute()
@@ -1045,7 +1045,7 @@ public class MaterialData : OpenWorld.Adapter.Boi.BusinessObject {
     
     public void setActionsPerformedAttribute(string p_ActionsPerformedAttribute)
     {
-        setPrimalMember(TypeCode.String, m_ActionsPerformedAttribute, (object)p_ActionsPerformedAttribute, TAG_ActionsPerformedAttribute, false);
+        setPrimalMember(TypeCode.String, m_ActionsPerformedAttribute, p_ActionsPerformedAttribute, TAG_ActionsPerformedAttribute, false);
     }
     
     public bool hasActionsPerformedAttribute()

@@ -83,8 +83,7 @@ using OpenWorld.Adapter.Boi;
 	public ActivitiesError getActivitiesErrorAt(int index){
 		// Each call builds a new wrapper around the stored element, so two calls for the same
 		// index give two different wrapper objects.
-		ActivitiesError retObject  = new ActivitiesError(this.getMemberBusinessElementAt( v_ActivitiesError, index));
-		return retObject ;
+		return new ActivitiesError(this.getMemberBusinessElementAt( v_ActivitiesError, index));
 	}
 
 	/**
@@ -96,7 +95,7 @@ using OpenWorld.Adapter.Boi;
 	public void addActivitiesError(ActivitiesError p_ActivitiesError) {
 		// Appends to vector 0. The member slot and the vector slot are both passed, because the
 		// base class tracks them separately.
-		this.addMemberBusinessElement(m_ActivitiesError, (OpenWorld.Adapter.Boi.BusinessObject)p_ActivitiesError,v_ActivitiesError);
+		this.addMemberBusinessElement(m_ActivitiesError, p_ActivitiesError,v_ActivitiesError);
 	}
 
 	/**
@@ -107,7 +106,7 @@ using OpenWorld.Adapter.Boi;
 	 *@param index - index.
 	 */
 	public void setActivitiesErrorAt(ActivitiesError p_ActivitiesError, int index) {
-		this.setMemberBusinessElementAt(m_ActivitiesError, (OpenWorld.Adapter.Boi.BusinessObject)p_ActivitiesError, v_ActivitiesError,index);
+		this.setMemberBusinessElementAt(m_ActivitiesError, p_ActivitiesError, v_ActivitiesError,index);
 	}
 
 	/**
@@ -116,7 +115,7 @@ using OpenWorld.Adapter.Boi;
 	 *@param index - index.
 	 */
 	public void insertActivitiesErrorAt(ActivitiesError p_ActivitiesError, int index) {
-		this.insertMemberBusinessElementAt(m_ActivitiesError, (OpenWorld.Adapter.Boi.BusinessObject)p_ActivitiesError, v_ActivitiesError,index);
+		this.insertMemberBusinessElementAt(m_ActivitiesError, p_ActivitiesError, v_ActivitiesError,index);
 	}
 
 	/**
@@ -143,7 +142,7 @@ using OpenWorld.Adapter.Boi;
 	 */
 	public bool removeActivitiesError(ActivitiesError p_ActivitiesError){
 		// Returns the base class's bool result.
-		return this.removeMemberBusinessElement(m_ActivitiesError, (OpenWorld.Adapter.Boi.BusinessObject)p_ActivitiesError,v_ActivitiesError,"v_ActivitiesError");
+		return this.removeMemberBusinessElement(m_ActivitiesError, p_ActivitiesError,v_ActivitiesError,"v_ActivitiesError");
 	}
 
 	/**
@@ -157,8 +156,7 @@ using OpenWorld.Adapter.Boi;
 	 *  Gets PaymentsError element at index parameter from the vector.
 	 */
 	public PaymentsError getPaymentsErrorAt(int index){
-		PaymentsError retObject  = new PaymentsError(this.getMemberBusinessElementAt( v_PaymentsError, index));
-		return retObject ;
+		return new PaymentsError(this.getMemberBusinessElementAt( v_PaymentsError, index));
 	}
 
 	/**
@@ -169,7 +167,7 @@ using OpenWorld.Adapter.Boi;
 	 */
 	public void addPaymentsError(PaymentsError p_PaymentsError) {
 		// Same pattern as activities, but on member slot 1 and vector slot 1.
-		this.addMemberBusinessElement(m_PaymentsError, (OpenWorld.Adapter.Boi.BusinessObject)p_PaymentsError,v_PaymentsError);
+		this.addMemberBusinessElement(m_PaymentsError, p_PaymentsError,v_PaymentsError);
 	}
 
 	/**
@@ -180,7 +178,7 @@ using OpenWorld.Adapter.Boi;
 	 *@param index - index.
 	 */
 	public void setPaymentsErrorAt(PaymentsError p_PaymentsError, int index) {
-		this.setMemberBusinessElementAt(m_PaymentsError, (OpenWorld.Adapter.Boi.BusinessObject)p_PaymentsError, v_PaymentsError,index);
+		this.setMemberBusinessElementAt(m_PaymentsError, p_PaymentsError, v_PaymentsError,index);
 	}
 
 	/**
@@ -189,7 +187,7 @@ using OpenWorld.Adapter.Boi;
 	 *@param index - index.
 	 */
 	public void insertPaymentsErrorAt(PaymentsError p_PaymentsError, int index) {
-		this.insertMemberBusinessElementAt(m_PaymentsError, (OpenWorld.Adapter.Boi.BusinessObject)p_PaymentsError, v_PaymentsError,index);
+		this.insertMemberBusinessElementAt(m_PaymentsError, p_PaymentsError, v_PaymentsError,index);
 	}
 
 	/**
@@ -214,7 +212,7 @@ using OpenWorld.Adapter.Boi;
 	 *@param p_PaymentsError - PaymentsError to be removed.
 	 */
 	public bool removePaymentsError(PaymentsError p_PaymentsError){
-		return this.removeMemberBusinessElement(m_PaymentsError, (OpenWorld.Adapter.Boi.BusinessObject)p_PaymentsError,v_PaymentsError,"v_PaymentsError");
+		return this.removeMemberBusinessElement(m_PaymentsError, p_PaymentsError,v_PaymentsError,"v_PaymentsError");
 	}
 
 	/**
@@ -240,7 +238,7 @@ using OpenWorld.Adapter.Boi;
 	}
 
 	public void setConflict(Conflict p_Conflict) {
-		setMemberBusinessElement(m_Conflict,(OpenWorld.Adapter.Boi.BusinessObject)p_Conflict);
+		setMemberBusinessElement(m_Conflict,p_Conflict);
 	}
 
 	/**
@@ -366,13 +364,9 @@ using OpenWorld.Adapter.Boi;
 		s_typeElements[0] = ActivitiesError.initializeClass() ;
 		s_typeElements[1] = PaymentsError.initializeClass() ;
 		s_typeElements[2] = Conflict.initializeClass() ;
-		Type tempType9 = Type.GetType(_TYPE_NAME);
-		string[] tempArray10 = new string[2];
-		tempArray10[0]=_TAG_NAME;
 		// The type is registered under two names: the tag "serviceorder" and the class name
 		// "OrderError".
-		tempArray10[1]="OrderError";
-		OpenWorld.Adapter.Boi.BusinessObject.setNames(tempType9,tempArray10);	
+		OpenWorld.Adapter.Boi.BusinessObject.setNames(Type.GetType(_TYPE_NAME), new string[] { _TAG_NAME, "OrderError" });
 		OpenWorld.Adapter.Boi.BusinessObject.setDependencies(Type.GetType(_TYPE_NAME), s_typeElements);
 		OpenWorld.Adapter.Boi.BusinessObject.initializeTypeInfo(_TYPE_NAME, _TAG_NAME, s_memberCount, s_vectorCount, s_typeElements, false);
 		OpenWorld.Adapter.Boi.BusinessObject.registerTagName(_TYPE_NAME, TAG_ActivitiesError, m_ActivitiesError, v_ActivitiesError,c_ActivitiesError);

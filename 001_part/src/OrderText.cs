@@ -54,8 +54,7 @@ using OpenWorld.Adapter.Boi;
 	 */
 	public TextValue getTextValueAt(int index){
 		// Builds a new TextValue wrapper around the stored element on every call.
-		TextValue retObject  = new TextValue(this.getMemberBusinessElementAt( v_TextValue, index));
-		return retObject ;
+		return new TextValue(this.getMemberBusinessElementAt( v_TextValue, index));
 	}
 
 	/**
@@ -66,7 +65,7 @@ using OpenWorld.Adapter.Boi;
 	 */
 	public void addTextValue(TextValue p_TextValue) {
 		// Appends to the end of vector 0.
-		this.addMemberBusinessElement(m_TextValue, (OpenWorld.Adapter.Boi.BusinessObject)p_TextValue,v_TextValue);
+		this.addMemberBusinessElement(m_TextValue, p_TextValue,v_TextValue);
 	}
 
 	/**
@@ -77,7 +76,7 @@ using OpenWorld.Adapter.Boi;
 	 *@param index - index.
 	 */
 	public void setTextValueAt(TextValue p_TextValue, int index) {
-		this.setMemberBusinessElementAt(m_TextValue, (OpenWorld.Adapter.Boi.BusinessObject)p_TextValue, v_TextValue,index);
+		this.setMemberBusinessElementAt(m_TextValue, p_TextValue, v_TextValue,index);
 	}
 
 	/**
@@ -86,7 +85,7 @@ using OpenWorld.Adapter.Boi;
 	 *@param index - index.
 	 */
 	public void insertTextValueAt(TextValue p_TextValue, int index) {
-		this.insertMemberBusinessElementAt(m_TextValue, (OpenWorld.Adapter.Boi.BusinessObject)p_TextValue, v_TextValue,index);
+		this.insertMemberBusinessElementAt(m_TextValue, p_TextValue, v_TextValue,index);
 	}
 
 	/**
@@ -112,7 +111,7 @@ using OpenWorld.Adapter.Boi;
 	 *@param p_TextValue - TextValue to be removed.
 	 */
 	public bool removeTextValue(TextValue p_TextValue){
-		return this.removeMemberBusinessElement(m_TextValue, (OpenWorld.Adapter.Boi.BusinessObject)p_TextValue,v_TextValue,"v_TextValue");
+		return this.removeMemberBusinessElement(m_TextValue, p_TextValue,v_TextValue,"v_TextValue");
 	}
 
 	/// <summary>
@@ -131,12 +130,8 @@ using OpenWorld.Adapter.Boi;
 		s_typeCount = 1;
 		s_typeElements = new Type[s_typeCount];
 		s_typeElements[0] = TextValue.initializeClass() ;
-		Type tempType2 = Type.GetType(_TYPE_NAME);
-		string[] tempArray3 = new string[2];
-		tempArray3[0]=_TAG_NAME;
 		// The type is registered under both the tag "txta" and the class name "OrderText".
-		tempArray3[1]="OrderText";
-		OpenWorld.Adapter.Boi.BusinessObject.setNames(tempType2,tempArray3);	
+		OpenWorld.Adapter.Boi.BusinessObject.setNames(Type.GetType(_TYPE_NAME), new string[] { _TAG_NAME, "OrderText" });
 		OpenWorld.Adapter.Boi.BusinessObject.setDependencies(Type.GetType(_TYPE_NAME), s_typeElements);
 		OpenWorld.Adapter.Boi.BusinessObject.initializeTypeInfo(_TYPE_NAME, _TAG_NAME, s_memberCount, s_vectorCount, s_typeElements, false);
 		// TAG_TextValue is "TextValue", so the tag matches the child class name.

@@ -48,15 +48,15 @@ public class PaymentsError : OpenWorld.Adapter.Boi.BusinessObject
 	}
 	public void addPaymentError(PaymentError p_PaymentError)
 	{
-		addMemberBusinessElement(m_PaymentError, (OpenWorld.Adapter.Boi.BusinessObject) p_PaymentError, v_PaymentError);
+		addMemberBusinessElement(m_PaymentError, p_PaymentError, v_PaymentError);
 	}
 	public void setPaymentErrorAt(PaymentError p_PaymentError, int index)
 	{
-		setMemberBusinessElementAt(m_PaymentError, (OpenWorld.Adapter.Boi.BusinessObject) p_PaymentError, v_PaymentError, index);
+		setMemberBusinessElementAt(m_PaymentError, p_PaymentError, v_PaymentError, index);
 	}
 	public void insertPaymentErrorAt(PaymentError p_PaymentError, int index)
 	{
-		insertMemberBusinessElementAt(m_PaymentError, (OpenWorld.Adapter.Boi.BusinessObject) p_PaymentError, v_PaymentError, index);
+		insertMemberBusinessElementAt(m_PaymentError, p_PaymentError, v_PaymentError, index);
 	}
 	public void removeAllPaymentError()
 	{
@@ -69,7 +69,7 @@ public class PaymentsError : OpenWorld.Adapter.Boi.BusinessObject
 	}
 	public bool removePaymentError(PaymentError p_PaymentError)
 	{
-		return removeMemberBusinessElement(m_PaymentError, (OpenWorld.Adapter.Boi.BusinessObject) p_PaymentError, v_PaymentError, "v_PaymentError");
+		return removeMemberBusinessElement(m_PaymentError, p_PaymentError, v_PaymentError, "v_PaymentError");
 	}
 
 	public static System.Type initializeClass()

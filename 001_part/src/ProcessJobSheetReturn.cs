@@ -49,7 +49,7 @@ public class ProcessJobSheetReturn : OpenWorld.Adapter.Boi.BusinessObject
 	}
 	public void setReturnValueOfProcessJobSheet(int p_ReturnValueOfProcessJobSheet)
 	{
-		setPrimalMember(System.TypeCode.Int32, m_ReturnValueOfProcessJobSheet, (object)p_ReturnValueOfProcessJobSheet, TAG_ReturnValueOfProcessJobSheet, true);
+		setPrimalMember(System.TypeCode.Int32, m_ReturnValueOfProcessJobSheet, p_ReturnValueOfProcessJobSheet, TAG_ReturnValueOfProcessJobSheet, true);
 	}
 
 	public ioState getIoState()
@@ -64,7 +64,7 @@ public class ProcessJobSheetReturn : OpenWorld.Adapter.Boi.BusinessObject
 	}
 	public void setIoState(ioState p_ioState)
 	{
-		setMemberBusinessElement(m_ioState, (OpenWorld.Adapter.Boi.BusinessObject) p_ioState);
+		setMemberBusinessElement(m_ioState, p_ioState);
 	}
 
 	public oErrorProcessStructForProcessJobSheet getOErrorProcessStructForProcessJobSheet()
@@ -79,7 +79,7 @@ public class ProcessJobSheetReturn : OpenWorld.Adapter.Boi.BusinessObject
 	}
 	public void setOErrorProcessStructForProcessJobSheet(oErrorProcessStructForProcessJobSheet p_oErrorProcessStructForProcessJobSheet)
 	{
-		setMemberBusinessElement(m_oErrorProcessStructForProcessJobSheet, (OpenWorld.Adapter.Boi.BusinessObject) p_oErrorProcessStructForProcessJobSheet);
+		setMemberBusinessElement(m_oErrorProcessStructForProcessJobSheet, p_oErrorProcessStructForProcessJobSheet);
 	}
 
 	public int getOReturnValue()
@@ -94,7 +94,7 @@ public class ProcessJobSheetReturn : OpenWorld.Adapter.Boi.BusinessObject
 	}
 	public void setOReturnValue(int p_oReturnValue)
 	{
-		setPrimalMember(System.TypeCode.Int32, m_oReturnValue, (object)p_oReturnValue, TAG_oReturnValue, true);
+		setPrimalMember(System.TypeCode.Int32, m_oReturnValue, p_oReturnValue, TAG_oReturnValue, true);
 	}
 
 	public static System.Type initializeClass()

@@ -68,7 +68,7 @@ public class ServiceOrderData : OpenWorld.Adapter.Boi.BusinessObject
 	}
 	public void setOrderDetails(OrderDetails p_OrderDetails)
 	{
-		setMemberBusinessElement(m_OrderDetails, (OpenWorld.Adapter.Boi.BusinessObject) p_OrderDetails);
+		setMemberBusinessElement(m_OrderDetails, p_OrderDetails);
 	}
 
 	public ActivitiesData getActivitiesData()
@@ -82,7 +82,7 @@ public class ServiceOrderData : OpenWorld.Adapter.Boi.BusinessObject
 	}
 	public void setActivitiesData(ActivitiesData p_ActivitiesData)
 	{
-		setMemberBusinessElement(m_ActivitiesData, (OpenWorld.Adapter.Boi.BusinessObject) p_ActivitiesData);
+		setMemberBusinessElement(m_ActivitiesData, p_ActivitiesData);
 	}
 
 	public PaymentsData getPaymentsData()
@@ -96,7 +96,7 @@ public class ServiceOrderData : OpenWorld.Adapter.Boi.BusinessObject
 	}
 	public void setPaymentsData(PaymentsData p_PaymentsData)
 	{
-		setMemberBusinessElement(m_PaymentsData, (OpenWorld.Adapter.Boi.BusinessObject) p_PaymentsData);
+		setMemberBusinessElement(m_PaymentsData, p_PaymentsData);
 	}
 
 	public Attachments getAttachments()
@@ -110,7 +110,7 @@ public class ServiceOrderData : OpenWorld.Adapter.Boi.BusinessObject
 	}
 	public void setAttachments(Attachments p_Attachments)
 	{
-		setMemberBusinessElement(m_Attachments, (OpenWorld.Adapter.Boi.BusinessObject) p_Attachments);
+		setMemberBusinessElement(m_Attachments, p_Attachments);
 	}
 
 	public Conflict getConflict()
@@ -124,7 +124,7 @@ public class ServiceOrderData : OpenWorld.Adapter.Boi.BusinessObject
 	}
 	public void setConflict(Conflict p_Conflict)
 	{
-		setMemberBusinessElement(m_Conflict, (OpenWorld.Adapter.Boi.BusinessObject) p_Conflict);
+		setMemberBusinessElement(m_Conflict, p_Conflict);
 	}
 
 	public string getServiceOrderAttribute()
@@ -135,7 +135,7 @@ public class ServiceOrderData : OpenWorld.Adapter.Boi.BusinessObject
 	}
 	public void setServiceOrderAttribute(string p_ServiceOrderAttribute)
 	{
-		setPrimalMember(System.TypeCode.String, m_ServiceOrderAttribute, (object)p_ServiceOrderAttribute, TAG_ServiceOrderAttribute, false);
+		setPrimalMember(System.TypeCode.String, m_ServiceOrderAttribute, p_ServiceOrderAttribute, TAG_ServiceOrderAttribute, false);
 	}
 	public bool hasServiceOrderAttribute()
 	{
@@ -149,7 +149,7 @@ public class ServiceOrderData : OpenWorld.Adapter.Boi.BusinessObject
 	}
 	public void setOriginAttribute(string p_OriginAttribute)
 	{
-		setPrimalMember(System.TypeCode.String, m_OriginAttribute, (object)p_OriginAttribute, TAG_OriginAttribute, false);
+		setPrimalMember(System.TypeCode.String, m_OriginAttribute, p_OriginAttribute, TAG_OriginAttribute, false);
 	}
 	public bool hasOriginAttribute()
 	{
@@ -162,7 +162,7 @@ public class ServiceOrderData : OpenWorld.Adapter.Boi.BusinessObject
 	}
 	public void setTypeAttribute(string p_TypeAttribute)
 	{
-		setPrimalMember(System.TypeCode.String, m_TypeAttribute, (object)p_TypeAttribute, TAG_TypeAttribute, false);
+		setPrimalMember(System.TypeCode.String, m_TypeAttribute, p_TypeAttribute, TAG_TypeAttribute, false);
 	}
 	public bool hasTypeAttribute()
 	{
@@ -175,7 +175,7 @@ public class ServiceOrderData : OpenWorld.Adapter.Boi.BusinessObject
 	}
 	public void setOwnerAttribute(string p_OwnerAttribute)
 	{
-		setPrimalMember(System.TypeCode.String, m_OwnerAttribute, (object)p_OwnerAttribute, TAG_OwnerAttribute, false);
+		setPrimalMember(System.TypeCode.String, m_OwnerAttribute, p_OwnerAttribute, TAG_OwnerAttribute, false);
 	}
 	public bool hasOwnerAttribute()
 	{
@@ -188,7 +188,7 @@ public class ServiceOrderData : OpenWorld.Adapter.Boi.BusinessObject
 	}
 	public void setAllowedActionsAttribute(string p_AllowedActionsAttribute)
 	{
-		setPrimalMember(System.TypeCode.String, m_AllowedActionsAttribute, (object)p_AllowedActionsAttribute, TAG_AllowedActionsAttribute, false);
+		setPrimalMember(System.TypeCode.String, m_AllowedActionsAttribute, p_AllowedActionsAttribute, TAG_AllowedActionsAttribute, false);
 	}
 	public bool hasAllowedActionsAttribute()
 	{
@@ -201,7 +201,7 @@ public class ServiceOrderData : OpenWorld.Adapter.Boi.BusinessObject
 	}
 	public void setActionsPerformedAttribute(string p_ActionsPerformedAttribute)
 	{
-		setPrimalMember(System.TypeCode.String, m_ActionsPerformedAttribute, (object)p_ActionsPerformedAttribute, TAG_ActionsPerformedAttribute, false);
+		setPrimalMember(System.TypeCode.String, m_ActionsPerformedAttribute, p_ActionsPerformedAttribute, TAG_ActionsPerformedAttribute, false);
 	}
 	public bool hasActionsPerformedAttribute()
 	{
@@ -214,7 +214,7 @@ public class ServiceOrderData : OpenWorld.Adapter.Boi.BusinessObject
 	}
 	public void setInvoiceidAttribute(string p_InvoiceidAttribute)
 	{
-		setPrimalMember(System.TypeCode.String, m_InvoiceidAttribute, (object)p_InvoiceidAttribute, TAG_InvoiceidAttribute, false);
+		setPrimalMember(System.TypeCode.String, m_InvoiceidAttribute, p_InvoiceidAttribute, TAG_InvoiceidAttribute, false);
 	}
 	public bool hasInvoiceidAttribute()
 	{
@@ -227,7 +227,7 @@ public class ServiceOrderData : OpenWorld.Adapter.Boi.BusinessObject
 	}
 	public void setCidentAttribute(string p_CidentAttribute)
 	{
-		setPrimalMember(System.TypeCode.String, m_CidentAttribute, (object)p_CidentAttribute, TAG_CidentAttribute, false);
+		setPrimalMember(System.TypeCode.String, m_CidentAttribute, p_CidentAttribute, TAG_CidentAttribute, false);
 	}
 	public bool hasCidentAttribute()
 	{

@@ -39,15 +39,15 @@ public class SolutionText : OpenWorld.Adapter.Boi.BusinessObject
 	}
 	public void addTextValue(TextValue p_TextValue)
 	{
-		addMemberBusinessElement(m_TextValue, (OpenWorld.Adapter.Boi.BusinessObject) p_TextValue, v_TextValue);
+		addMemberBusinessElement(m_TextValue, p_TextValue, v_TextValue);
 	}
 	public void setTextValueAt(TextValue p_TextValue, int index)
 	{
-		setMemberBusinessElementAt(m_TextValue, (OpenWorld.Adapter.Boi.BusinessObject) p_TextValue, v_TextValue, index);
+		setMemberBusinessElementAt(m_TextValue, p_TextValue, v_TextValue, index);
 	}
 	public void insertTextValueAt(TextValue p_TextValue, int index)
 	{
-		insertMemberBusinessElementAt(m_TextValue, (OpenWorld.Adapter.Boi.BusinessObject) p_TextValue, v_TextValue, index);
+		insertMemberBusinessElementAt(m_TextValue, p_TextValue, v_TextValue, index);
 	}
 	public void removeAllTextValue()
 	{
@@ -59,7 +59,7 @@ public class SolutionText : OpenWorld.Adapter.Boi.BusinessObject
 	}
 	public bool removeTextValue(TextValue p_TextValue)
 	{
-		return removeMemberBusinessElement(m_TextValue, (OpenWorld.Adapter.Boi.BusinessObject) p_TextValue, v_TextValue, "v_TextValue");
+		return removeMemberBusinessElement(m_TextValue, p_TextValue, v_TextValue, "v_TextValue");
 	}
 
 	public static System.Type initializeClass()

@@ -723,69 +723,67 @@ public class OtherData : BusinessObject {
         TAG_ActionsPerformedAttribute = "actionsperformed";
         // Member indexes are dense and start at 0; each must be unique and below s_memberCount,
         // and every accessor pair reaches its slot only through these values.
-        m_CostType = (int)0;
-        m_OtherDescription = (int)1;
-        m_CostComponent = (int)2;
-        m_ActualCumulativeTimeQuantity = (int)3;
-        m_ActualFrequency = (int)4;
-        m_Unit = (int)5;
-        m_ToolType = (int)6;
-        m_ToolNumber = (int)7;
-        m_TaxCode = (int)8;
-        m_TravelSpecification = (int)9;
-        m_TransactionDate = (int)10;
-        m_SalesPrice = (int)11;
-        m_ActualCostPrice = (int)12;
-        m_TotalSalesAmount = (int)13;
-        m_ContractSales = (int)14;
-        m_WarrantySales = (int)15;
-        m_QuotationSales = (int)16;
-        m_OtherSales = (int)17;
-        m_InvoicingSales = (int)18;
-        m_Discount = (int)19;
-        m_DiscountAmount = (int)20;
-        m_InvoicingAmount = (int)21;
-        m_TaxAmount = (int)22;
-        m_FinancialCompany = (int)23;
-        m_DocumentNo = (int)24;
-        m_DocumentLineNo = (int)25;
-        m_InvoiceNo = (int)26;
-        m_InvoiceDate = (int)27;
-        m_PostingDate = (int)28;
-        m_CostLineStatus = (int)29;
-        m_ContractCoverage = (int)30;
-        m_QuotationCoverage = (int)31;
-        m_WarrantyCoverage = (int)32;
-        m_RequirementText = (int)33;
+        m_CostType = 0;
+        m_OtherDescription = 1;
+        m_CostComponent = 2;
+        m_ActualCumulativeTimeQuantity = 3;
+        m_ActualFrequency = 4;
+        m_Unit = 5;
+        m_ToolType = 6;
+        m_ToolNumber = 7;
+        m_TaxCode = 8;
+        m_TravelSpecification = 9;
+        m_TransactionDate = 10;
+        m_SalesPrice = 11;
+        m_ActualCostPrice = 12;
+        m_TotalSalesAmount = 13;
+        m_ContractSales = 14;
+        m_WarrantySales = 15;
+        m_QuotationSales = 16;
+        m_OtherSales = 17;
+        m_InvoicingSales = 18;
+        m_Discount = 19;
+        m_DiscountAmount = 20;
+        m_InvoicingAmount = 21;
+        m_TaxAmount = 22;
+        m_FinancialCompany = 23;
+        m_DocumentNo = 24;
+        m_DocumentLineNo = 25;
+        m_InvoiceNo = 26;
+        m_InvoiceDate = 27;
+        m_PostingDate = 28;
+        m_CostLineStatus = 29;
+        m_ContractCoverage = 30;
+        m_QuotationCoverage = 31;
+        m_WarrantyCoverage = 32;
+        m_RequirementText = 33;
         // Index into s_typeElements, not into the member slots; it sits between two member indexes
         // but belongs to a different numbering.
-        c_RequirementText = (int)0;
-        m_EstimatedQuantity = (int)34;
-        m_CostCurrency = (int)35;
-        m_RegistrationDateHours = (int)36;
+        c_RequirementText = 0;
+        m_EstimatedQuantity = 34;
+        m_CostCurrency = 35;
+        m_RegistrationDateHours = 36;
         // Indexes 37 to 40 hold XML attributes, not child elements; their accessors pass the tag
         // name and false, where element accessors pass null and true.
-        m_CostLineAttribute = (int)37;
-        m_OriginAttribute = (int)38;
-        m_AllowedActionsAttribute = (int)39;
-        m_ActionsPerformedAttribute = (int)40;
+        m_CostLineAttribute = 37;
+        m_OriginAttribute = 38;
+        m_AllowedActionsAttribute = 39;
+        m_ActionsPerformedAttribute = 40;
         // The member count must equal the number of member indexes (0 through 40 gives 41); adding
         // a field means raising this count and registering the new index, or the new slot falls
         // outside the storage that initializeTypeInfo sets up.
-        s_memberCount = (int)41;
-        s_vectorCount = (int)0;
+        s_memberCount = 41;
+        s_vectorCount = 0;
         // One entry per distinct nested element type; RequirementText is the only one, and
         // c_RequirementText is its position in s_typeElements, so these two values and that array
         // must change together.
-        s_typeCount = (int)1;
+        s_typeCount = 1;
         s_typeElements = new Type[s_typeCount];
         // RequirementText's own static initialisation runs here, so its type registration is in
         // place before this type declares it as a dependency.
         s_typeElements[0] = RequirementText.initializeClass();
-        Type i_thisType = Type.GetType(_TYPE_NAME);
         // The tag name and the type name are registered together, so both names map to this type.
-        string[] i_commentTag = {_TAG_NAME, "OtherData"};
-        BusinessObject.setNames(i_thisType, i_commentTag);
+        BusinessObject.setNames(Type.GetType(_TYPE_NAME), new string[] {_TAG_NAME, "OtherData"});
         // Declares RequirementText as a nested type so the base class knows it can appear under
         // this element.
         BusinessObject.setDependencies(Type.GetType(_TYPE_NAME), s_typeElements);

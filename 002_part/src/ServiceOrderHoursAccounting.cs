@@ -434,7 +434,7 @@ public class CreateResult : BusinessObject
     }
     public void setRecordSet(RecordSet p_RecordSet)
     {
-        base.setMemberBusinessElement(m_RecordSet, (OpenWorld.Adapter.Boi.BusinessObject) p_RecordSet);
+        base.setMemberBusinessElement(m_RecordSet, p_RecordSet);
     } 
 
     public bool hasRecordSet()
@@ -454,7 +454,7 @@ public class CreateResult : BusinessObject
     }
     public void setBaanErrorDoc(BaanErrorDoc p_BaanErrorDoc)
     {
-        base.setMemberBusinessElement(m_BaanErrorDoc, (OpenWorld.Adapter.Boi.BusinessObject) p_BaanErrorDoc);
+        base.setMemberBusinessElement(m_BaanErrorDoc, p_BaanErrorDoc);
     } 
 
     public bool hasBaanErrorDoc()
